@@ -1,0 +1,26 @@
+namespace Ant_Colony_Optimalization.Other
+{
+    public class ProgressInfo
+    {
+        public int BestAnt {
+            get { return _BestAnt; }
+            set { _BestAnt = value; }
+        }
+        public double BestDistance {
+            get { return _bestDistance; }
+            set { _bestDistance = value;}
+        }
+
+        private int _BestAnt;
+        private double _bestDistance;
+        public ProgressInfo(int BestResultIteration, double BestDistance)
+        {
+            this.BestAnt = BestResultIteration;
+            this.BestDistance = BestDistance;
+        }
+        public string ToString()
+        {
+            return BestDistance + ";" + BestAnt;
+        }
+    }
+}
