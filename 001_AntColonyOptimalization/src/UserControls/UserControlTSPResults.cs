@@ -13,6 +13,7 @@ using Ant_Colony_Optimalization.Graph;
 using Ant_Colony_Optimalization.Graphic.Object;
 using Ant_Colony_Optimalization.Other;
 using Ant_Colony_Optimalization.Generator;
+using Ant_Colony_Optimalization_Parallel.Other;
 
 namespace Ant_Colony_Optimalization.UserControls
 {
@@ -253,7 +254,7 @@ namespace Ant_Colony_Optimalization.UserControls
             }
 
             logRecordList.AddFirst("distance;iteration;ant;time;nodeCount=" + graphPanel.GraphicHolder.NormalNodes.Length);
-            System.IO.File.WriteAllLines("log\\" + filename, logRecordList.ToArray());
+            System.IO.File.WriteAllLines(Path.Combine("log", filename), logRecordList.ToArray());
 
             MessageBox.Show("Work finished");
             this.buttonRun.Enabled = true;

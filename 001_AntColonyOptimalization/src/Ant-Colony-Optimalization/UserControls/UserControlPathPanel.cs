@@ -3,7 +3,6 @@ using Ant_Colony_Optimalization.Enum;
 using Ant_Colony_Optimalization.Generator;
 using Ant_Colony_Optimalization.Graph;
 using Ant_Colony_Optimalization.Graphic.Object;
-using Ant_Colony_Optimalization.Object;
 using Ant_Colony_Optimalization.Other;
 using System;
 using System.Collections.Generic;

@@ -92,6 +92,7 @@ namespace Ant_Colony_Optimalization.Graph
         public void SetEdgeCount(int count)
         {
             EdgeArray = new CEdge[count];
+            edgeCount = 0;
         }
         /// <summary>
         /// Removes null edges from edge array.

@@ -12,6 +12,7 @@ using Ant_Colony_Optimalization.Graph;
 using Ant_Colony_Optimalization.Graphic;
 using Ant_Colony_Optimalization.Graphic.Object;
 using Ant_Colony_Optimalization.Other;
+using Ant_Colony_Optimalization_Parallel.Other;
 using Timer = System.Windows.Forms.Timer;
 
 namespace Ant_Colony_Optimalization.UserControls

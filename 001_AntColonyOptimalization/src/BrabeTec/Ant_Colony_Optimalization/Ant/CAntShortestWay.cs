@@ -3,6 +3,7 @@ namespace Ant_Colony_Optimalization.Ant
     using Ant_Colony_Optimalization.Ant.PheromoneActualization;
     using Ant_Colony_Optimalization.Generator;
     using Ant_Colony_Optimalization.Graph;
+    using Ant_Colony_Optimalization_Parallel.Other;
     using System;
     using System.Collections.Generic;
     using System.Linq;

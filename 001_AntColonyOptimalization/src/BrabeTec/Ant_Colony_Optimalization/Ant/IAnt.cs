@@ -1,0 +1,9 @@
+namespace Ant_Colony_Optimalization.Ant
+{
+    /// <summary>
+    /// Mravenec
+    /// </summary>
+    public interface IAnt
+    {
+    }
+}
