@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Ant_Colony_Optimalization.Enum;
 using Ant_Colony_Optimalization.Graph;
-using Ant_Colony_Optimalization.Graphic.Object;
 using Ant_Colony_Optimalization.Other;
 using Ant_Colony_Optimalization.UserControls;
 
@@ -33,8 +32,12 @@ namespace Ant_Colony_Optimalization
         /// </summary>
         public void ShowPanel(EProblemType problemType)
         {
-            userControlGraph.GraphicHolder = new CGraphicObjectHolder();
-            userControlGraph.RenderGraphic(ERenderMode.None);
+            //A worker still running goes on with the old graph
+            Controls.Remove(userControlGraph);
+            userControlGraph = new UserControlGraph();
+            userControlGraph.Dock = DockStyle.Fill;
+            Controls.Add(userControlGraph);
+            userControlGraph.BringToFront();
 
             if (problemType == EProblemType.TSP)
             {

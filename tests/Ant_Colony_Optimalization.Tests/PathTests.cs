@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Ant_Colony_Optimalization.Graph;
+using Ant_Colony_Optimalization.Graphic.Object;
+using Ant_Colony_Optimalization.UserControls;
+using Xunit;
+
+namespace Ant_Colony_Optimalization.Tests
+{
+    public class PathTests
+    {
+        /// <summary>
+        /// The lines follow each other from the start point, each one cell long.
+        /// </summary>
+        private static void AssertWay(LinkedList<CEdgeLine> way, CNode start, int cellWidth, int cellHeight)
+        {
+            CNodePoint point = start.Point;
+            foreach (CEdgeLine line in way)
+            {
+                Assert.Equal(point, line.Point1);
+                int dx = Math.Abs(line.Point2.X - point.X);
+                int dy = Math.Abs(line.Point2.Y - point.Y);
+                Assert.True((dx == cellWidth && dy == 0) || (dx == 0 && dy == cellHeight));
+                point = line.Point2;
+            }
+        }
+
+        [Fact]
+        public void RunFindsTheShortestWayWithTheHeatMapAndStepsDrawsOneAntsWay()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Click("buttonShortestPath");
+                driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 5;
+                driver.Find<NumericUpDown>("numericUpDownRowCount").Value = 4;
+                driver.Click("buttonGenerate");
+                Assert.Equal(19, driver.Find<NumericUpDown>("numericUpDownFinish").Value);
+                driver.Click("buttonRun");
+
+                UserControlPathResult results = driver.Find<UserControlPathResult>("UserControlPathResult");
+                UserControlGraph graph = driver.Form.GraphPanelUserControl;
+                CNode[] nodes = graph.GraphicHolder.NormalNodes;
+                int cellWidth = graph.PanelWidth / 5;
+                int cellHeight = graph.PanelHeight / 4;
+                driver.Find<RadioButton>("radioButtonAfterCount").Checked = true;
+                driver.Find<NumericUpDown>("numericUpDownIterationCount").Value = 40;
+
+                driver.Click("buttonRun");
+                driver.WaitFor(() => !TSPResultsTests.Worker(results, "backgroundWorker3").IsBusy);
+                Assert.Equal(Math.Round(4.0 * cellWidth + 3.0 * cellHeight).ToString(), driver.Find<Label>("labelBestLength").Text);
+                AssertWay(graph.GraphicHolder.ResultEdges, nodes[0], cellWidth, cellHeight);
+                Assert.Equal(nodes[19].Point, graph.GraphicHolder.ResultEdges.Last().Point2);
+                Assert.Equal(20, graph.GraphicHolder.NodePheromoneStrenge.Count);
+                Assert.Contains(graph.GraphicHolder.NodePheromoneStrenge, strenge => strenge.StrengeColorValue == 255);
+
+                driver.Click("buttonNextStep");
+                driver.WaitFor(() => !TSPResultsTests.Worker(results, "backgroundWorker1").IsBusy);
+                Assert.NotEmpty(graph.GraphicHolder.AntWay);
+                AssertWay(graph.GraphicHolder.AntWay, nodes[0], cellWidth, cellHeight);
+            }
+        }
+    }
+}
