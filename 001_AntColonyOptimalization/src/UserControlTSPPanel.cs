@@ -142,6 +142,7 @@ namespace Ant_Colony_Optimalization.UserControls
         {
             graphPanel.GraphicHolder = new Graphic.Object.CGraphicObjectHolder();
             graphPanel.RenderGraphic(ERenderMode.None);
+            buttonRun.Enabled = false;
         }
 
         private void buttonChooseImportFile_Click(object sender, EventArgs e)
@@ -248,18 +249,21 @@ namespace Ant_Colony_Optimalization.UserControls
         {
             graphPanel.GraphicHolder.NormalNodes = new Graph.CNode[0];
             graphPanel.RenderGraphic(ERenderMode.All);
+            buttonRun.Enabled = false;
         }
 
         private void radioButtonSite_CheckedChanged(object sender, EventArgs e)
         {
             graphPanel.GraphicHolder.NormalNodes = new Graph.CNode[0];
             graphPanel.RenderGraphic(ERenderMode.All);
+            buttonRun.Enabled = false;
         }
 
         private void radioButtonCircle_CheckedChanged(object sender, EventArgs e)
         {
             graphPanel.GraphicHolder.NormalNodes = new Graph.CNode[0];
             graphPanel.RenderGraphic(ERenderMode.All);
+            buttonRun.Enabled = false;
         }
     }
 }

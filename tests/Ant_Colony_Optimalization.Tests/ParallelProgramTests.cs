@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using Xunit;
+using Parallel = Ant_Colony_Optimalization_Parallel.Graph;
 
 namespace Ant_Colony_Optimalization.Tests
 {
@@ -30,6 +31,26 @@ namespace Ant_Colony_Optimalization.Tests
             int start = System.Array.IndexOf(nodeLines, tourNodes[0]);
             int step = tourNodes[1] == nodeLines[(start + 1) % 8] ? 1 : 7;
             Assert.Equal(Enumerable.Range(0, 8).Select(i => nodeLines[(start + i * step) % 8]), tourNodes);
+        }
+
+        [Fact]
+        public void TheFirstAntOnAFreshGraphChoosesByDistance()
+        {
+            Parallel.CNode start = new Parallel.CNode(0, new Parallel.CPoint(0, 0), 2);
+            Parallel.CNode far = new Parallel.CNode(1, new Parallel.CPoint(100, 0), 2);
+            Parallel.CNode near = new Parallel.CNode(2, new Parallel.CPoint(1, 0), 2);
+            new Parallel.CEdge(0, start, far);
+            new Parallel.CEdge(1, start, near);
+            new Parallel.CEdge(2, far, near);
+            foreach (Parallel.CNode node in new[] { start, far, near })
+            {
+                node.RecalculateNeighbor();
+            }
+
+            Ant_Colony_Optimalization_Parallel.Ant.CAntCompleteGraph ant = new Ant_Colony_Optimalization_Parallel.Ant.CAntCompleteGraph(start, 3, 2, 5, 5);
+            ant.MoveToNextNode();
+
+            Assert.Contains(near, ant.VisitedNodes);
         }
 
         [Fact]

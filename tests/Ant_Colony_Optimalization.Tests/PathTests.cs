@@ -36,8 +36,15 @@ namespace Ant_Colony_Optimalization.Tests
                 driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 5;
                 driver.Find<NumericUpDown>("numericUpDownRowCount").Value = 4;
                 driver.Click("buttonGenerate");
+                driver.Click("ButtonClear");
+                Assert.False(driver.Find<Button>("buttonRun").Enabled);
+                driver.Click("buttonGenerate");
                 Assert.Equal(19, driver.Find<NumericUpDown>("numericUpDownFinish").Value);
+                //Changed after Generate: the heat map keeps the generated grid
+                driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 3;
                 driver.Click("buttonRun");
+                Assert.Equal(5, driver.Form.GraphPanelUserControl.GraphicHolder.PathColumnCount);
+                Assert.Equal(4, driver.Form.GraphPanelUserControl.GraphicHolder.PathRowCount);
 
                 UserControlPathResult results = driver.Find<UserControlPathResult>("UserControlPathResult");
                 UserControlGraph graph = driver.Form.GraphPanelUserControl;
@@ -56,9 +63,34 @@ namespace Ant_Colony_Optimalization.Tests
                 Assert.Contains(graph.GraphicHolder.NodePheromoneStrenge, strenge => strenge.StrengeColorValue == 255);
 
                 driver.Click("buttonNextStep");
+                //Steps again while the ant still walks
+                driver.Click("buttonNextStep");
                 driver.WaitFor(() => !TSPResultsTests.Worker(results, "backgroundWorker1").IsBusy);
                 Assert.NotEmpty(graph.GraphicHolder.AntWay);
                 AssertWay(graph.GraphicHolder.AntWay, nodes[0], cellWidth, cellHeight);
+            }
+        }
+
+        [Fact]
+        public void NoImprovementEndsTheCountAfterTheLastBetterWay()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Click("buttonShortestPath");
+                driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 5;
+                driver.Find<NumericUpDown>("numericUpDownRowCount").Value = 4;
+                driver.Click("buttonGenerate");
+                driver.Click("buttonRun");
+                UserControlPathResult results = driver.Find<UserControlPathResult>("UserControlPathResult");
+                driver.Find<NumericUpDown>("numericUpDownNoImprovement").Value = 50;
+
+                driver.Click("buttonRun");
+                driver.WaitFor(() => !TSPResultsTests.Worker(results, "backgroundWorker3").IsBusy);
+
+                //50 × 20 ants without a better way; the first one is found once 100 ants have arrived
+                int lastBetterAnt = int.Parse(driver.Find<Label>("labelBestAnt").Text);
+                Assert.True(lastBetterAnt >= 99);
+                Assert.Equal((lastBetterAnt + 50 * 20 - 1).ToString(), driver.Find<Label>("labelAntActualValue").Text);
             }
         }
     }

@@ -25,7 +25,9 @@ namespace Ant_Colony_Optimalization.Tests
                 Assert.Equal(40, graph.GraphicHolder.NormalNodes.Length);
                 Assert.True(driver.Find<Button>("buttonRun").Enabled);
 
+                //Another kind empties the graph: nothing to create
                 driver.Find<RadioButton>("radioButtonSite").Checked = true;
+                Assert.False(driver.Find<Button>("buttonRun").Enabled);
                 driver.Click("buttonGenerate");
                 Assert.Equal(7 * 8, graph.GraphicHolder.NormalNodes.Length);
 
@@ -35,6 +37,7 @@ namespace Ant_Colony_Optimalization.Tests
 
                 driver.Click("ButtonClear");
                 Assert.Empty(graph.GraphicHolder.NormalNodes);
+                Assert.False(driver.Find<Button>("buttonRun").Enabled);
             }
         }
 

@@ -66,9 +66,55 @@ namespace Ant_Colony_Optimalization.Tests
                 Assert.Equal(length, double.Parse(driver.Find<Label>("labelBestLength").Text, CultureInfo.CurrentCulture), 3);
                 Assert.Equal((20 * 12 - 1).ToString(), driver.Find<Label>("labelAntActualValue").Text);
 
-                string log = Directory.GetFiles("log", "log-*.csv").Single(file => File.GetLastWriteTime(file) >= start);
+                //Other runs may have written theirs in the same second
+                string log = Directory.GetFiles("log", "log-*.csv").OrderBy(File.GetLastWriteTime).Last();
+                Assert.True(File.GetLastWriteTime(log) >= start);
                 Assert.Equal("distance;iteration;ant;time;nodeCount=12", File.ReadLines(log).First());
                 Assert.True(driver.Find<Button>("buttonRun").Enabled);
+            }
+        }
+
+        [Fact]
+        public void EveryAntOfAnIterationActualizesThePheromoneAlsoWithFewerAntsThanPrivileged()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                //3 nodes, 10 privileged ants: all 3 tours cover the 3 edges; +1, then ×0.90 after each ant
+                driver.Click("buttonTSP");
+                driver.SetText("textBoxRandomCount", "3");
+                driver.Click("buttonGenerate");
+                driver.Find<RadioButton>("radioButtonIPlus").Checked = true;
+                driver.Find<NumericUpDown>("numericUpDownIPheromone").Value = 1;
+                driver.Click("buttonRun");
+                UserControlTSPResults results = driver.Find<UserControlTSPResults>("UserControlTSPResults");
+                driver.Find<RadioButton>("radioButtonAfterCount").Checked = true;
+                driver.Find<NumericUpDown>("numericUpDownIterationCount").Value = 1;
+
+                driver.Click("buttonRun");
+                driver.WaitFor(() => !Worker(results, "backgroundWorker3").IsBusy);
+
+                Assert.Equal("2", driver.Find<Label>("labelAntActualValue").Text);
+                Assert.All(driver.Form.GraphPanelUserControl.GraphicHolder.AllEdges, edge => Assert.Equal((((0.5 + 1) * 0.9 + 1) * 0.9 + 1) * 0.9, edge.Pheromone, 6));
+            }
+        }
+
+        [Fact]
+        public void NextIterationRunsOneRoundAndRunThenTheWholeCount()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                UserControlTSPResults results = Create(driver, 12);
+                driver.Find<RadioButton>("radioButtonAfterCount").Checked = true;
+                driver.Find<NumericUpDown>("numericUpDownIterationCount").Value = 20;
+                BackgroundWorker worker = Worker(results, "backgroundWorker3");
+
+                driver.Click("buttonNextRound");
+                driver.WaitFor(() => !worker.IsBusy);
+                Assert.Equal("0", driver.Find<Label>("labelAntActualValue").Text);
+
+                driver.Click("buttonRun");
+                driver.WaitFor(() => !worker.IsBusy);
+                Assert.Equal((20 * 12 - 1).ToString(), driver.Find<Label>("labelAntActualValue").Text);
             }
         }
 
@@ -109,6 +155,8 @@ namespace Ant_Colony_Optimalization.Tests
                 UserControlTSPResults results = Create(driver, 4);
                 HashSet<int> drawnCounts = new HashSet<int>();
 
+                driver.Click("buttonNextStep");
+                //Steps again while the ant still walks
                 driver.Click("buttonNextStep");
                 BackgroundWorker worker = Worker(results, "backgroundWorker1");
                 driver.WaitFor(() => drawnCounts.Add(driver.Form.GraphPanelUserControl.GraphicHolder.AntWay.Count) && false || !worker.IsBusy);

@@ -84,7 +84,7 @@ namespace Ant_Colony_Optimalization.UserControls
 
         private void buttonNextStep_Click(object sender, EventArgs e)
         {
-            backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy) backgroundWorker1.RunWorkerAsync();
         }
 
         private void backgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
@@ -99,13 +99,14 @@ namespace Ant_Colony_Optimalization.UserControls
 
             List<CAntCompleteGraph> bestIterationAntList = new List<CAntCompleteGraph>();
 
-            if (this.radioButtonAfterCount.Checked)
+            //Next Iteration has set one round
+            if (this.radioButtonAfterCount.Checked && this.roundCount == 0)
             {
                 int tempRunCount = Convert.ToInt32(this.numericUpDownIterationCount.Value) * graphPanel.GraphicHolder.NormalNodes.Count();
                 this.roundCount = tempRunCount;
             }
 
-            if (this.radioButtonNoImprovement.Checked)
+            if (this.radioButtonNoImprovement.Checked && this.roundCount == 0)
             {
                 this.roundCount = Int32.MaxValue;
             }
@@ -119,8 +120,9 @@ namespace Ant_Colony_Optimalization.UserControls
 
                 if (bestIterationAntList.Count % graphPanel.GraphicHolder.NormalNodes.Count() == graphPanel.GraphicHolder.NormalNodes.Count() - 1)
                 {
+                    bestIterationAntList.Add(ant);
                     bestIterationAntList.Sort();
-                    for (int bestAntIndex = 0; bestAntIndex < runSettings.BestCount; bestAntIndex++)
+                    for (int bestAntIndex = 0; bestAntIndex < runSettings.BestCount && bestAntIndex < bestIterationAntList.Count; bestAntIndex++)
                     {
 
                         if (bestIterationAntList.ElementAt(bestAntIndex).Distance < bestResult * runSettings.BetterThan)
@@ -143,6 +145,9 @@ namespace Ant_Colony_Optimalization.UserControls
                             }
                             bestResult = bestIterationAntList.ElementAt(bestAntIndex).Distance;
                             backgroundWorker3.ReportProgress(roundIndex, new ProgressInfo(roundIndex, bestIterationAntList.ElementAt(bestAntIndex).Distance));
+
+                            improvedActualRoundIndex = 0;
+                            graphPanel.RenderGraphic(ERenderMode.Result);
                         }
                     }
                     bestIterationAntList = new List<CAntCompleteGraph>();
@@ -188,6 +193,7 @@ namespace Ant_Colony_Optimalization.UserControls
                     }
                 }
             }
+            this.roundCount = 0;
         }
 
         private void backgroundWorker3_ProgressChanged(object sender, ProgressChangedEventArgs e)

@@ -80,8 +80,9 @@ namespace Ant_Colony_Optimalization.UserControls
                 betterThan = 0.0;
             }
 
-            graphPanel.GraphicHolder.PathColumnCount = Convert.ToInt32(numericUpDownColumnCount.Value);
-            graphPanel.GraphicHolder.PathRowCount = Convert.ToInt32(numericUpDownRowCount.Value);
+            //The grid as generated, [row, column]
+            graphPanel.GraphicHolder.PathColumnCount = this.nodeArray.GetLength(1);
+            graphPanel.GraphicHolder.PathRowCount = this.nodeArray.GetLength(0);
 
             CSettingsHolder settings = new CSettingsHolder(Convert.ToDouble(numericUpDownAlfa.Value), Convert.ToDouble(numericUpDownBeta.Value), 12, Convert.ToInt32(numericUpDownBestCount.Value), betterThan, increase, decrease, Convert.ToInt32(this.numericUpDownStart.Value), Convert.ToInt32(this.numericUpDownFinish.Value));
 
@@ -122,6 +123,7 @@ namespace Ant_Colony_Optimalization.UserControls
             graphPanel.GraphicHolder = new CGraphicObjectHolder();
 
             graphPanel.RenderGraphic(ERenderMode.None);
+            this.buttonRun.Enabled = false;
         }
     }
 }

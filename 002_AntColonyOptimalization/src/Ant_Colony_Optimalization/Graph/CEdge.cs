@@ -85,7 +85,8 @@ namespace Ant_Colony_Optimalization_Parallel.Graph
             this.Node1 = node1;
             this.Node2 = node2;
             this.Pheromone = 0.5;
-            this.pheromoneOld = 0.5;
+            //Differs from the pheromone: no weight is cached yet
+            this.pheromoneOld = 0;
 
             this.Distance = CalculateDistance(node1, node2);
         }

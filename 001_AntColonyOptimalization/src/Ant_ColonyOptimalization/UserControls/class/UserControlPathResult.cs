@@ -117,7 +117,7 @@ namespace Ant_Colony_Optimalization.UserControls
 
         private void buttonNextStep_Click(object sender, EventArgs e)
         {
-            backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy) backgroundWorker1.RunWorkerAsync();
         }
 
 
@@ -187,6 +187,7 @@ namespace Ant_Colony_Optimalization.UserControls
                                         new CEdgeLine(antPreviousNode.Point, antactualnode.Point));
                                 }
                                 bestResult = antJ.Distance;
+                                noImprovementCount = 0;
 
                            
                                 List<CNodePhoremoneStrenge> nodePhoremoneStrenges = new List<CNodePhoremoneStrenge>();
