@@ -184,7 +184,7 @@ namespace Ant_Colony_Optimalization.Tests
 
                 grid.CurrentCell = rows[1].Cells[0];
                 FormDriver.Raise(results, "dataGridView1_CellClick", new DataGridViewCellEventArgs(0, 1));
-                CEdgeLine highlighted = graph.GraphicHolder.PinkEdges.Single();
+                CEdgeLine highlighted = graph.GraphicHolder.HighlightedEdges.Single();
                 Assert.Equal(node.EdgeArray[1].Node1.Point, highlighted.Point1);
                 Assert.Equal(node.EdgeArray[1].Node2.Point, highlighted.Point2);
             }

@@ -35,7 +35,7 @@ namespace Ant_Colony_Optimalization.Generator
             //Nodes on the border have less neighbours
             foreach (CNode node in nodeArray)
             {
-                node.RemoveNullNodes();
+                node.RemoveNullEdges();
             }
             return edgeList;
         }

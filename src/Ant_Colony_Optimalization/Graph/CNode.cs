@@ -97,7 +97,7 @@ namespace Ant_Colony_Optimalization.Graph
         /// <summary>
         /// Removes null edges from edge array.
         /// </summary>
-        public void RemoveNullNodes()
+        public void RemoveNullEdges()
         {
                 EdgeArray = EdgeArray
                     .Where(x_where => !(x_where == null))

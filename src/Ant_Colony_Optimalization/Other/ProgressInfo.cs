@@ -13,9 +13,9 @@ namespace Ant_Colony_Optimalization.Other
 
         private int _BestAnt;
         private double _bestDistance;
-        public ProgressInfo(int BestResultIteration, double BestDistance)
+        public ProgressInfo(int BestAnt, double BestDistance)
         {
-            this.BestAnt = BestResultIteration;
+            this.BestAnt = BestAnt;
             this.BestDistance = BestDistance;
         }
         public string ToString()

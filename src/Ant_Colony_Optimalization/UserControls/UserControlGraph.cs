@@ -76,7 +76,7 @@ namespace Ant_Colony_Optimalization.UserControls
                 case ERenderMode.EdgeHighlighted:
                     edgeRender.DrawRed(graphicHolder.ResultEdges);
                     edgeRender.DrawGreen(graphicHolder.AntWay);
-                    edgeRender.DrawPink(graphicHolder.PinkEdges);
+                    edgeRender.DrawOrange(graphicHolder.HighlightedEdges);
                     break;
                 case ERenderMode.Pheromone:
                     nodeRender.DrawPheromone(graphicHolder.NodePheromoneStrenge, PanelWidth / graphicHolder.PathColumnCount, PanelHeight / graphicHolder.PathRowCount);

@@ -335,8 +335,8 @@ namespace Ant_Colony_Optimalization.UserControls
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             int id = Convert.ToInt32(dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells[0].Value);
-            graphPanel.GraphicHolder.PinkEdges = new LinkedList<CEdgeLine>();
-            graphPanel.GraphicHolder.PinkEdges.AddLast(new CEdgeLine(selectedNode.EdgeArray[id].Node1.Point, selectedNode.EdgeArray[id].Node2.Point));
+            graphPanel.GraphicHolder.HighlightedEdges = new LinkedList<CEdgeLine>();
+            graphPanel.GraphicHolder.HighlightedEdges.AddLast(new CEdgeLine(selectedNode.EdgeArray[id].Node1.Point, selectedNode.EdgeArray[id].Node2.Point));
             graphPanel.RenderGraphic(ERenderMode.EdgeHighlighted);
         }
 
@@ -373,9 +373,9 @@ namespace Ant_Colony_Optimalization.UserControls
             graphPanel.GraphicHolder.AntWay = new LinkedList<CEdgeLine>();
             for (int j = 0; j < ant.VisitedNodes.Count() - 1; j++)
             {
-                var i = ant.VisitedNodes.ElementAt(j);
+                CNode antPreviousNode = ant.VisitedNodes.ElementAt(j);
                 CNode antactualnode = ant.VisitedNodes.ElementAt(j).EdgeArray[ant.VisitedEdgesIndex.ElementAt(j)].GetNeighbor(ant.VisitedNodes.ElementAt(j));
-                graphPanel.GraphicHolder.AntWay.AddLast(new CEdgeLine(i.Point, antactualnode.Point));
+                graphPanel.GraphicHolder.AntWay.AddLast(new CEdgeLine(antPreviousNode.Point, antactualnode.Point));
                 graphPanel.RenderGraphic(ERenderMode.AntWay);
                 Thread.Sleep(500);
             }

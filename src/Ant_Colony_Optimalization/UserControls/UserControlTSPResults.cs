@@ -227,8 +227,8 @@ namespace Ant_Colony_Optimalization.UserControls
         {
             selectedNode = node;
 
-            CNodeAnalyzator nodeAnal = new CNodeAnalyzator(dataGridView1, node, runSettings.Aplha, runSettings.Beta);
-            nodeAnal.ShowEdgesInfo();
+            CNodeAnalyzator nodeAnalyzator = new CNodeAnalyzator(dataGridView1, node, runSettings.Aplha, runSettings.Beta);
+            nodeAnalyzator.ShowEdgesInfo();
 
             labelNodeInfo.Text = "Node : " + node.id.ToString();
         }
@@ -273,8 +273,8 @@ namespace Ant_Colony_Optimalization.UserControls
         {
             int id = Convert.ToInt32(dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells[0].Value);
 
-            graphPanel.GraphicHolder.PinkEdges = new LinkedList<CEdgeLine>();
-            graphPanel.GraphicHolder.PinkEdges.AddLast(new CEdgeLine(selectedNode.EdgeArray[id].Node1.Point, selectedNode.EdgeArray[id].Node2.Point));
+            graphPanel.GraphicHolder.HighlightedEdges = new LinkedList<CEdgeLine>();
+            graphPanel.GraphicHolder.HighlightedEdges.AddLast(new CEdgeLine(selectedNode.EdgeArray[id].Node1.Point, selectedNode.EdgeArray[id].Node2.Point));
 
             graphPanel.RenderGraphic(ERenderMode.EdgeHighlighted);
         }

@@ -17,7 +17,7 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
         private int nodeCount;
         private int stepNumber;
 
-        public bool[] VisitedNodes2;
+        public bool[] VisitedNodeFlags;
 
         #endregion
         #region Fields
@@ -105,8 +105,8 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
             this.alpha = alpha;
             this.beta = beta;
             this.PheromonIncreaseFunction = new CIncreaseConstant(max);
-            this.VisitedNodes2 = new bool[nodeCount];
-            this.VisitedNodes2[startingNode.id] = true;
+            this.VisitedNodeFlags = new bool[nodeCount];
+            this.VisitedNodeFlags[startingNode.id] = true;
         }
 
         #endregion
@@ -123,8 +123,8 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
             this.VisitedNodes.Add(this.StartingNode);
             this.ActualNode = this.StartingNode;
             this.Distance = 0;
-            this.VisitedNodes2 = new bool[nodeCount];
-            this.VisitedNodes2[StartingNode.id] = true;
+            this.VisitedNodeFlags = new bool[nodeCount];
+            this.VisitedNodeFlags[StartingNode.id] = true;
         }
 
         public bool MoveToNextNode()
@@ -140,7 +140,7 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
             else
             {
                 //Zvol dalsi hranu
-                int nextNodeIndex = ChooseNextNodeIndex2(likeRouletteArray);
+                int nextNodeIndex = ChooseNextNodeIndex(likeRouletteArray);
 
                 //ziskej hranu podle indexu
                 CEdge edge = GetEdgeByIndex(nextNodeIndex);
@@ -157,7 +157,7 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
 
                 //Uloz uzel, na kterem se nachazime
                 this.VisitedNodes.Add(nextNode);
-                this.VisitedNodes2[nextNode.id] = true;
+                this.VisitedNodeFlags[nextNode.id] = true;
 
                 //updatuj promenne
                 this.stepNumber++;
@@ -205,7 +205,7 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
         private Tuple<int, CEdge>[] GetEdgesToNotVisitedNodes()
         {
             CEdge[] edges = this.ActualNode.EdgeArray;
-            CNode[] nearNodes = this.ActualNode.NeighborNodeIdArray;
+            CNode[] nearNodes = this.ActualNode.NeighborNodeArray;
 
             int leftBound = this.nodeEdgeCount - this.visitedNodesCount + 1;
 
@@ -215,7 +215,7 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
             {
                 CNode node = nearNodes[i];
 
-                if (this.VisitedNodes2[node.id]) continue;
+                if (this.VisitedNodeFlags[node.id]) continue;
                 like_roulette_array[s] = new Tuple<int, CEdge>(i, edges[i]);
                 ++s;
             }
@@ -223,7 +223,7 @@ namespace Ant_Colony_Optimalization_Parallel.Ant
             return like_roulette_array;
         }
 
-        private int ChooseNextNodeIndex2(Tuple<int, CEdge>[] notVisitedEdgesArray)
+        private int ChooseNextNodeIndex(Tuple<int, CEdge>[] notVisitedEdgesArray)
         {
             if (notVisitedEdgesArray.Count() == 1)
             {

@@ -28,12 +28,12 @@ namespace Ant_Colony_Optimalization_Parallel.Graph
             set { _edgeArray = value; }
         }
 
-        private CNode[] _neighborNodeIdArray;
+        private CNode[] _neighborNodeArray;
 
-        public CNode[] NeighborNodeIdArray
+        public CNode[] NeighborNodeArray
         {
-            get { return _neighborNodeIdArray; }
-            set { _neighborNodeIdArray = value; }
+            get { return _neighborNodeArray; }
+            set { _neighborNodeArray = value; }
         }
 
         private double[] _probabilityArray;
@@ -78,7 +78,7 @@ namespace Ant_Colony_Optimalization_Parallel.Graph
             this.id = id;
             this.Point = point;
             this.EdgeArray = new CEdge[edgeCount];
-            this.NeighborNodeIdArray = new CNode[edgeCount];
+            this.NeighborNodeArray = new CNode[edgeCount];
             this.edgeCount = 0;
         }
 
@@ -94,10 +94,10 @@ namespace Ant_Colony_Optimalization_Parallel.Graph
 
         public void RecalculateNeighbor()
         {
-            this.NeighborNodeIdArray = new CNode[this.EdgeArray.Length];
+            this.NeighborNodeArray = new CNode[this.EdgeArray.Length];
             for (int i = 0; i < this.edgeCount; i++)
             {
-                NeighborNodeIdArray[i] = this.EdgeArray[i].GetNeighbor(this.id);
+                NeighborNodeArray[i] = this.EdgeArray[i].GetNeighbor(this.id);
             }
         }
 
@@ -163,7 +163,7 @@ namespace Ant_Colony_Optimalization_Parallel.Graph
             EdgeArray = new CEdge[count];
         }
 
-        public void RemoveNullNodes()
+        public void RemoveNullEdges()
         {
             EdgeArray = EdgeArray.Where(x => x != null).ToArray();
         }

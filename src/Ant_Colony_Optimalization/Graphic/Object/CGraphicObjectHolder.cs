@@ -42,12 +42,12 @@ namespace Ant_Colony_Optimalization.Graphic.Object
             set { _previousResultEdges = value; }
         }
 
-        private LinkedList<CEdgeLine> _pinkEdges;
+        private LinkedList<CEdgeLine> _highlightedEdges;
 
-        public LinkedList<CEdgeLine> PinkEdges
+        public LinkedList<CEdgeLine> HighlightedEdges
         {
-            get { return _pinkEdges; }
-            set { _pinkEdges = value; }
+            get { return _highlightedEdges; }
+            set { _highlightedEdges = value; }
         }
 
         private LinkedList<CEdgeLine> _antWay;
@@ -90,7 +90,7 @@ namespace Ant_Colony_Optimalization.Graphic.Object
             this.AllEdges = new CEdge[0];
             this.ResultEdges = new LinkedList<CEdgeLine>();
             this.PreviousResultEdges = new LinkedList<CEdgeLine>();
-            this.PinkEdges = new LinkedList<CEdgeLine>();
+            this.HighlightedEdges = new LinkedList<CEdgeLine>();
             this.AntWay = new LinkedList<CEdgeLine>();
             this.NodePheromoneStrenge = new LinkedList<CNodePhoremoneStrenge>();
         }

@@ -109,7 +109,7 @@ namespace Ant_Colony_Optimalization.Graphic.Render
                 MessageBox.Show(e.Message);
             }
         }
-        public void DrawPink(LinkedList<CEdgeLine> edgeList)
+        public void DrawOrange(LinkedList<CEdgeLine> edgeList)
         {
             g = panel.CreateGraphics();
             pen = new Pen(Color.Orange);
