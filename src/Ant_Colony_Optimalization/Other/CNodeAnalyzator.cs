@@ -73,7 +73,6 @@ namespace Ant_Colony_Optimalization.Other
         public void ShowEdgesInfo()
         {
             double sum = 0;
-            double cumSum = 0;
             //Calculate summ from all edges
             for (int i = 0; i < node.EdgeArray.Count(); i++)
             {
@@ -100,7 +99,6 @@ namespace Ant_Colony_Optimalization.Other
             double convolution = pheromoneTeta * heuristicBeta;
             return convolution;
         }
-        #region NEW FUNCTION GetPheremoneStrenge
         /// <summary>
         /// Returns a CNodePhoremoneStrenge instance wich represent the maximum of the node's edges phoreome levels
         /// Becouse the the Node feromone is refreshed in method refreshPoints() in CAntManager, nodes physicalt location have to be passed aswell
@@ -119,6 +117,5 @@ namespace Ant_Colony_Optimalization.Other
             }
             return new CNodePhoremoneStrenge(node.Point, avg);
         }
-        #endregion
     }
 }

@@ -129,15 +129,13 @@ namespace Ant_Colony_Optimalization.UserControls
                 nodeList = graphPanel.GraphicHolder.NormalNodes;
                 edgeArray = graphPanel.GraphicHolder.AllEdges;
             }
-            int nodeCount = nodeList.Count();
          
             CNode start = nodeList.ElementAt(runSettings.StartNodeId);
             CNode end = nodeList.ElementAt(runSettings.FinishNodeId);
             List<CAntShortestWay> antPool = new List<CAntShortestWay>();
             if (radioButtonAfterCount.Checked)
             {
-                int maxOfIterationCount =  Convert.ToInt32(numericUpDownIterationCount.Value) * graphPanel.GraphicHolder.NormalNodes.Count();
-                roundCount = maxOfIterationCount;
+                roundCount = Convert.ToInt32(numericUpDownIterationCount.Value) * graphPanel.GraphicHolder.NormalNodes.Count();
             }
 
             if (radioButtonNoImprovement.Checked)
@@ -193,9 +191,8 @@ namespace Ant_Colony_Optimalization.UserControls
                                 List<CNodePhoremoneStrenge> nodePhoremoneStrenges = new List<CNodePhoremoneStrenge>();
                                 foreach (CNode cNode in nodeList)
                                 {
-                                    var node = cNode;
                                     nodePhoremoneStrenges.Add(
-                                        new CNodeAnalyzator().GetPheremoneStrenge(node));
+                                        new CNodeAnalyzator().GetPheremoneStrenge(cNode));
                                 }
                                 nodePhoremoneStrenges.Sort();
 
@@ -206,8 +203,7 @@ namespace Ant_Colony_Optimalization.UserControls
                                 }
                                 foreach (CNodePhoremoneStrenge t in nodePhoremoneStrenges)
                                 {
-                                    var nodeP = t;
-                                    nodeP.RecalculateColorValue(maxStrenge);
+                                    t.RecalculateColorValue(maxStrenge);
                                 }
                                 graphPanel.GraphicHolder.NodePheromoneStrenge =
                                     new LinkedList<CNodePhoremoneStrenge>(nodePhoremoneStrenges);
@@ -228,9 +224,8 @@ namespace Ant_Colony_Optimalization.UserControls
                                 List<CNodePhoremoneStrenge> nodePhoremoneStrenges = new List<CNodePhoremoneStrenge>();
                                 foreach (CNode cNode in nodeList)
                                 {
-                                    var node = cNode;
                                     nodePhoremoneStrenges.Add(
-                                        new CNodeAnalyzator().GetPheremoneStrenge(node));
+                                        new CNodeAnalyzator().GetPheremoneStrenge(cNode));
                                 }
                                 nodePhoremoneStrenges.Sort();
 
@@ -241,8 +236,7 @@ namespace Ant_Colony_Optimalization.UserControls
                                 }
                                 foreach (CNodePhoremoneStrenge t in nodePhoremoneStrenges)
                                 {
-                                    var nodeP = t;
-                                    nodeP.RecalculateColorValue(strenge);
+                                    t.RecalculateColorValue(strenge);
                                 }
                                 graphPanel.GraphicHolder.NodePheromoneStrenge =
                                     new LinkedList<CNodePhoremoneStrenge>(nodePhoremoneStrenges);

@@ -127,7 +127,7 @@ namespace Ant_Colony_Optimalization.UserControls
                 graphPanel.GraphicHolder = new Graphic.Object.CGraphicObjectHolder();
                 graphPanel.GraphicHolder.NormalNodes = new Generator.CNodeGenerator(graphPanel.PanelHeight, graphPanel.PanelWidth).GetSiteList(Convert.ToInt32(textBoxRowCount.Text), Convert.ToInt32(textBoxColumnCount.Text));                
                 graphPanel.RenderGraphic(ERenderMode.Graph);
-                numericUpDownAlfa.Value = Convert.ToDecimal(3.50);
+                numericUpDownAlfa.Value = 3.50m;
             }
             else if (radioButtonCircle.Checked)
             {

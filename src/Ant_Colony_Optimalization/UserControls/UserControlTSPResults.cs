@@ -102,8 +102,7 @@ namespace Ant_Colony_Optimalization.UserControls
             //Next Iteration has set one round
             if (this.radioButtonAfterCount.Checked && this.roundCount == 0)
             {
-                int tempRunCount = Convert.ToInt32(this.numericUpDownIterationCount.Value) * graphPanel.GraphicHolder.NormalNodes.Count();
-                this.roundCount = tempRunCount;
+                this.roundCount = Convert.ToInt32(this.numericUpDownIterationCount.Value) * graphPanel.GraphicHolder.NormalNodes.Count();
             }
 
             if (this.radioButtonNoImprovement.Checked && this.roundCount == 0)
@@ -213,7 +212,6 @@ namespace Ant_Colony_Optimalization.UserControls
                 logRecordList.AddLast(pgInfo.ToString() + ";" + (DateTime.Now - startTime).ToString());
             }
 
-            int itValue = Convert.ToInt32(labelIterationActualValue.Text) + 1;
             labelIterationActualValue.Text = ((e.ProgressPercentage / nodeListLength)).ToString();
             labelAntActualValue.Text = e.ProgressPercentage.ToString();
         }

@@ -174,7 +174,7 @@ namespace Ant_Colony_Optimalization_Parallel.Graph
             {
                 if (EdgeArray[i] != null)
                 {
-                    if (EdgeArray[i].Equals((object)edge))
+                    if (EdgeArray[i].Equals(edge))
                     {
                         EdgeArray[i] = null;
                     }

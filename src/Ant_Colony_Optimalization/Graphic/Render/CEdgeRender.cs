@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Ant_Colony_Optimalization.Graph;
 
@@ -55,25 +54,13 @@ namespace Ant_Colony_Optimalization.Graphic.Render
         {
             try
             {
-                int count = 0;
                 g = panel.CreateGraphics();
                 pen = new Pen(Color.Red);
                 pen.Width = 10;
-                SolidBrush sb = new SolidBrush(Color.Red);
-                
-                StringFormat format = new StringFormat();
-                double[] xPos;
-                double xAvg;
-                double[] yPos;
-                double yAvg;
+
                 foreach (CEdgeLine edge in edgeList)
                 {
-                    xPos = new double[] { edge.Point1.Point.X, edge.Point2.Point.X };
-                    xAvg = xPos.Average();
-                    yPos = new double[] { edge.Point1.Point.Y, edge.Point2.Point.Y };
-                    yAvg = yPos.Average();
                     g.DrawLine(pen, edge.Point1.Point, edge.Point2.Point);
-                    count++;
                 }
 
                 pen.Dispose();
