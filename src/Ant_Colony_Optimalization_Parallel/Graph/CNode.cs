@@ -144,7 +144,7 @@ namespace Ant_Colony_Optimalization_Parallel.Graph
 
         #endregion
 
-        public string ToString()
+        public override string ToString()
         {
             return this.id.ToString();
         }
