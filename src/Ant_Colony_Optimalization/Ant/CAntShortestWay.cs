@@ -76,6 +76,8 @@ namespace Ant_Colony_Optimalization.Ant
         public CAntShortestWay(CNode startingNode, CNode endingNode, int nodeCount, double alpha, double beta, IPheromoneIncrease increaseFunction)
         {
             EndingNode = endingNode;
+            this.alpha = alpha;
+            this.beta = beta;
             visitedNodesCount = 1;
             VisitedEdges = new LinkedList<CEdge>();
             VisitedNodes = new LinkedList<CNode>();

@@ -72,7 +72,7 @@ namespace Ant_Colony_Optimalization.Graph
             edgeCount++;
         }
 
-        public string ToString()
+        public override string ToString()
         {
             return id.ToString();
         }

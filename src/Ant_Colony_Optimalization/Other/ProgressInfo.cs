@@ -18,7 +18,7 @@ namespace Ant_Colony_Optimalization.Other
             this.BestAnt = BestAnt;
             this.BestDistance = BestDistance;
         }
-        public string ToString()
+        public override string ToString()
         {
             return BestDistance + ";" + BestAnt;
         }

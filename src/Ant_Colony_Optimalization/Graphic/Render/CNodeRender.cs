@@ -49,6 +49,7 @@ namespace Ant_Colony_Optimalization.Graphic.Render
                 sb.Dispose();
                 drawFormat.Dispose();
                 textColor.Dispose();
+                format.Dispose();
                 g.Dispose();
             }
             catch (Exception e)
