@@ -72,6 +72,33 @@ namespace Ant_Colony_Optimalization.Tests
         }
 
         [Fact]
+        public void RunAfterPauseKeepsTheTimeOfTheBestWayFromTheStart()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Click("buttonShortestPath");
+                driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 5;
+                driver.Find<NumericUpDown>("numericUpDownRowCount").Value = 4;
+                driver.Click("buttonGenerate");
+                driver.Click("buttonRun");
+                UserControlPathResult results = driver.Find<UserControlPathResult>("UserControlPathResult");
+                driver.Find<NumericUpDown>("numericUpDownNoImprovement").Value = 1000000;
+
+                //Without pumping the better ways found before the pause are shown after Run
+                driver.Find<Button>("buttonRun").PerformClick();
+                System.Threading.Thread.Sleep(100);
+                driver.Find<Button>("buttonPause").PerformClick();
+                System.Threading.Thread.Sleep(1000);
+                driver.Find<Button>("buttonRun").PerformClick();
+                driver.Pump(200);
+                Assert.True(TimeSpan.Parse(driver.Find<Label>("labelInTimeValue").Text) >= TimeSpan.FromSeconds(1));
+
+                driver.Find<Button>("buttonCancel").PerformClick();
+                driver.WaitFor(() => !TSPResultsTests.Worker(results, "backgroundWorker3").IsBusy);
+            }
+        }
+
+        [Fact]
         public void NoImprovementEndsTheCountAfterTheLastBetterWay()
         {
             using (FormDriver driver = new FormDriver())

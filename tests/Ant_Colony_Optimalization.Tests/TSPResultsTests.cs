@@ -71,6 +71,14 @@ namespace Ant_Colony_Optimalization.Tests
                 Assert.True(File.GetLastWriteTime(log) >= start);
                 Assert.Equal("distance;iteration;ant;time;nodeCount=12", File.ReadLines(log).First());
                 Assert.True(driver.Find<Button>("buttonRun").Enabled);
+
+                //A second run writes its own log: one header and only its own better tours
+                string firstRecord = File.ReadLines(log).ElementAt(1);
+                driver.Click("buttonRun");
+                driver.WaitFor(() => !worker.IsBusy);
+                log = Directory.GetFiles("log", "log-*.csv").OrderBy(File.GetLastWriteTime).Last();
+                Assert.Single(File.ReadLines(log), line => line.StartsWith("distance;"));
+                Assert.DoesNotContain(firstRecord, File.ReadLines(log));
             }
         }
 
@@ -111,6 +119,7 @@ namespace Ant_Colony_Optimalization.Tests
                 driver.Click("buttonNextRound");
                 driver.WaitFor(() => !worker.IsBusy);
                 Assert.Equal("0", driver.Find<Label>("labelAntActualValue").Text);
+                Assert.True(TimeSpan.Parse(driver.Find<Label>("labelInTimeValue").Text) < TimeSpan.FromMinutes(1));
 
                 driver.Click("buttonRun");
                 driver.WaitFor(() => !worker.IsBusy);

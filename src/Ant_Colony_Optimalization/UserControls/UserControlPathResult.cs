@@ -111,7 +111,7 @@ namespace Ant_Colony_Optimalization.UserControls
             buttonRun.Enabled = false;
             buttonNextRound.Enabled = false;
             buttonNextStep.Enabled = false;
-            startTime = DateTime.Now;
+            if (!backgroundWorker3.IsBusy) startTime = DateTime.Now;
             ResumeWorker();
         }
 

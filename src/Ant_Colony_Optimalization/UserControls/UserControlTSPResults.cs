@@ -77,7 +77,7 @@ namespace Ant_Colony_Optimalization.UserControls
             this.buttonNextRound.Enabled = false;
             this.buttonNextStep.Enabled = false;
 
-            startTime = DateTime.Now;
+            if (!backgroundWorker3.IsBusy) startTime = DateTime.Now;
 
             ResumeWorker();
         }
@@ -250,7 +250,7 @@ namespace Ant_Colony_Optimalization.UserControls
 
         private void backgroundWorker3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            string filename = string.Format("log-{0:yyyy-MM-dd_hh-mm-ss}.csv", DateTime.Now);
+            string filename = string.Format("log-{0:yyyy-MM-dd_HH-mm-ss}.csv", DateTime.Now);
 
             if (!Directory.Exists("log"))
             {
@@ -259,6 +259,7 @@ namespace Ant_Colony_Optimalization.UserControls
 
             logRecordList.AddFirst("distance;iteration;ant;time;nodeCount=" + graphPanel.GraphicHolder.NormalNodes.Length);
             System.IO.File.WriteAllLines(Path.Combine("log", filename), logRecordList.ToArray());
+            logRecordList.Clear();
 
             MessageBox.Show("Work finished");
             this.buttonRun.Enabled = true;
@@ -289,6 +290,7 @@ namespace Ant_Colony_Optimalization.UserControls
         private void buttonNextRound_Click(object sender, EventArgs e)
         {
             roundCount = 1;
+            if (!backgroundWorker3.IsBusy) startTime = DateTime.Now;
 
             ResumeWorker();
         }
@@ -301,7 +303,7 @@ namespace Ant_Colony_Optimalization.UserControls
                 edgeArray = graphPanel.GraphicHolder.AllEdges;
             }
 
-            CAntCompleteGraph ant = new CAntCompleteGraph(1, nodeList[Convert.ToInt32(GetRandomNumber(0, graphPanel.GraphicHolder.NormalNodes.Length - 1))], nodeList.Count(), runSettings.Aplha, runSettings.Beta, runSettings.PheromonIncreaseFunction);
+            CAntCompleteGraph ant = new CAntCompleteGraph(1, nodeList[(int)GetRandomNumber(0, graphPanel.GraphicHolder.NormalNodes.Length)], nodeList.Count(), runSettings.Aplha, runSettings.Beta, runSettings.PheromonIncreaseFunction);
             while (ant.MoveToNextNode()) { }
 
             graphPanel.GraphicHolder.AntWay = new LinkedList<CEdgeLine>();
