@@ -27,6 +27,19 @@ namespace Ant_Colony_Optimalization.Tests
             }
         }
 
+        /// <summary>
+        /// Path panel: a 5 x 4 grid from node 0 to node 19, Create; returns the results panel.
+        /// </summary>
+        private static UserControlPathResult Create(FormDriver driver)
+        {
+            driver.Click("buttonShortestPath");
+            driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 5;
+            driver.Find<NumericUpDown>("numericUpDownRowCount").Value = 4;
+            driver.Click("buttonGenerate");
+            driver.Click("buttonRun");
+            return driver.Find<UserControlPathResult>("UserControlPathResult");
+        }
+
         [Fact]
         public void RunFindsTheShortestWayWithTheHeatMapAndStepsDrawsOneAntsWay()
         {
@@ -76,12 +89,7 @@ namespace Ant_Colony_Optimalization.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
-                driver.Click("buttonShortestPath");
-                driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 5;
-                driver.Find<NumericUpDown>("numericUpDownRowCount").Value = 4;
-                driver.Click("buttonGenerate");
-                driver.Click("buttonRun");
-                UserControlPathResult results = driver.Find<UserControlPathResult>("UserControlPathResult");
+                UserControlPathResult results = Create(driver);
                 driver.Find<NumericUpDown>("numericUpDownNoImprovement").Value = 1000000;
 
                 //Without pumping the better ways found before the pause are shown after Run
@@ -103,12 +111,7 @@ namespace Ant_Colony_Optimalization.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
-                driver.Click("buttonShortestPath");
-                driver.Find<NumericUpDown>("numericUpDownColumnCount").Value = 5;
-                driver.Find<NumericUpDown>("numericUpDownRowCount").Value = 4;
-                driver.Click("buttonGenerate");
-                driver.Click("buttonRun");
-                UserControlPathResult results = driver.Find<UserControlPathResult>("UserControlPathResult");
+                UserControlPathResult results = Create(driver);
                 driver.Find<NumericUpDown>("numericUpDownNoImprovement").Value = 50;
 
                 driver.Click("buttonRun");
