@@ -111,7 +111,6 @@ namespace Ant_Colony_Optimalization.UserControls
             buttonRun.Enabled = false;
             buttonNextRound.Enabled = false;
             buttonNextStep.Enabled = false;
-            if (!backgroundWorker3.IsBusy) startTime = DateTime.Now;
             ResumeWorker();
         }
 
@@ -299,7 +298,7 @@ namespace Ant_Colony_Optimalization.UserControls
         }
         public void ResumeWorker()
         {
-            if (!backgroundWorker3.IsBusy) backgroundWorker3.RunWorkerAsync();
+            if (!backgroundWorker3.IsBusy) { startTime = DateTime.Now; backgroundWorker3.RunWorkerAsync(); }
             _busy.Set();
         }
 

@@ -77,8 +77,6 @@ namespace Ant_Colony_Optimalization.UserControls
             this.buttonNextRound.Enabled = false;
             this.buttonNextStep.Enabled = false;
 
-            if (!backgroundWorker3.IsBusy) startTime = DateTime.Now;
-
             ResumeWorker();
         }
 
@@ -233,7 +231,7 @@ namespace Ant_Colony_Optimalization.UserControls
 
         public void ResumeWorker()
         {
-            if (!backgroundWorker3.IsBusy) backgroundWorker3.RunWorkerAsync();
+            if (!backgroundWorker3.IsBusy) { startTime = DateTime.Now; backgroundWorker3.RunWorkerAsync(); }
             _busy.Set();
         }
 
@@ -290,7 +288,6 @@ namespace Ant_Colony_Optimalization.UserControls
         private void buttonNextRound_Click(object sender, EventArgs e)
         {
             roundCount = 1;
-            if (!backgroundWorker3.IsBusy) startTime = DateTime.Now;
 
             ResumeWorker();
         }
